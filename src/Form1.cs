@@ -1,7 +1,7 @@
 using System;
-using System.Data.Entity.Core.EntityClient;
 using System.Reflection.Emit;
 using System.ServiceModel;
+using System.Transactions;
 using System.Windows.Forms;
 using AccountingGui.Views;
 using BusinessLogic;
@@ -71,6 +71,9 @@ namespace AccountingGui
             // long as the main window is open. If Open throws, the window never appears.
             serviceHost = new ServiceHost(typeof(AccountingServices));
             serviceHost.Open();
+            // Under Mono, Open leaves an ambient transaction on this thread that every database
+            // connection of the forms would join and that nothing commits.
+            Transaction.Current = null;
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);

@@ -61,7 +61,7 @@ namespace AccountingGui.Views
             // Two decimals in the current culture: 1500 shows as 1500.00 or 1500,00, which
             // decimal.TryParse reads back.
             creditLimitTextBox.Text = $@"{cust.CreditLimit:F}";
-            oprettetDateTimePicker.Text = cust.Oprettet.ToString();
+            oprettetDateTimePicker.Value = cust.Oprettet;
             approvedCheckBox.Checked = cust.Approved;
         }
 
