@@ -1,5 +1,4 @@
 using System;
-using System.Reflection.Emit;
 using System.ServiceModel;
 using System.Transactions;
 using System.Windows.Forms;
