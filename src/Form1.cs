@@ -64,11 +64,9 @@ namespace AccountingGui
         [STAThread]
         static void Main()
         {
-            
-            ServiceHost serviceHost = null;
             // The service host opens before the message loop starts, so it answers requests as
             // long as the main window is open. If Open throws, the window never appears.
-            serviceHost = new ServiceHost(typeof(AccountingServices));
+            ServiceHost serviceHost = new ServiceHost(typeof(AccountingServices));
             serviceHost.Open();
             // Under Mono, Open leaves an ambient transaction on this thread that every database
             // connection of the forms would join and that nothing commits.
