@@ -8,10 +8,10 @@ namespace AccountingGui
         private System.Windows.Forms.ToolStripMenuItem invoiceToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem paymentToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem cardFormToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem listFormToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem customerListFormToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem registerPaymentToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem paymentListFormToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem listFormToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem orderListFormToolStripMenuItem;
 
         /// <summary>
         /// Required designer variable.
@@ -36,13 +36,13 @@ namespace AccountingGui
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.customerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.cardFormToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.listFormToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.customerListFormToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ordersToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.invoiceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.paymentToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.registerPaymentToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.paymentListFormToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.listFormToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.orderListFormToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -63,7 +63,7 @@ namespace AccountingGui
             // 
             this.customerToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.cardFormToolStripMenuItem,
-            this.listFormToolStripMenuItem});
+            this.customerListFormToolStripMenuItem});
             this.customerToolStripMenuItem.Name = "customerToolStripMenuItem";
             this.customerToolStripMenuItem.Size = new System.Drawing.Size(71, 20);
             this.customerToolStripMenuItem.Text = "Customer";
@@ -75,17 +75,17 @@ namespace AccountingGui
             this.cardFormToolStripMenuItem.Text = "Card Form";
             this.cardFormToolStripMenuItem.Click += new System.EventHandler(this.cardFormToolStripMenuItem_Click);
             // 
-            // listFormToolStripMenuItem
+            // customerListFormToolStripMenuItem
             // 
-            this.listFormToolStripMenuItem.Name = "listFormToolStripMenuItem";
-            this.listFormToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.listFormToolStripMenuItem.Text = "List Form";
-            this.listFormToolStripMenuItem.Click += new System.EventHandler(this.listFormToolStripMenuItem_Click);
+            this.customerListFormToolStripMenuItem.Name = "customerListFormToolStripMenuItem";
+            this.customerListFormToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.customerListFormToolStripMenuItem.Text = "List Form";
+            this.customerListFormToolStripMenuItem.Click += new System.EventHandler(this.customerListFormToolStripMenuItem_Click);
             // 
             // ordersToolStripMenuItem
             // 
             this.ordersToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.listFormToolStripMenuItem1});
+            this.orderListFormToolStripMenuItem});
             this.ordersToolStripMenuItem.Name = "ordersToolStripMenuItem";
             this.ordersToolStripMenuItem.Size = new System.Drawing.Size(54, 20);
             this.ordersToolStripMenuItem.Text = "Orders";
@@ -120,12 +120,12 @@ namespace AccountingGui
             this.paymentListFormToolStripMenuItem.Text = "List Form";
             this.paymentListFormToolStripMenuItem.Click += new System.EventHandler(this.paymentListFormToolStripMenuItem_Click);
             // 
-            // listFormToolStripMenuItem1
+            // orderListFormToolStripMenuItem
             // 
-            this.listFormToolStripMenuItem1.Name = "listFormToolStripMenuItem1";
-            this.listFormToolStripMenuItem1.Size = new System.Drawing.Size(152, 22);
-            this.listFormToolStripMenuItem1.Text = "List Form";
-            this.listFormToolStripMenuItem1.Click += new System.EventHandler(this.listFormToolStripMenuItem1_Click);
+            this.orderListFormToolStripMenuItem.Name = "orderListFormToolStripMenuItem";
+            this.orderListFormToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.orderListFormToolStripMenuItem.Text = "List Form";
+            this.orderListFormToolStripMenuItem.Click += new System.EventHandler(this.orderListFormToolStripMenuItem_Click);
             // 
             // Form1
             // 

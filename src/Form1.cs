@@ -37,7 +37,7 @@ namespace AccountingGui
             form.Show();
         }
 
-        private void listFormToolStripMenuItem_Click(object sender, EventArgs e)
+        private void customerListFormToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form form = new CustomerListForm();
             form.MdiParent = this;
@@ -49,7 +49,7 @@ namespace AccountingGui
 
         }
 
-        private void listFormToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void orderListFormToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form form = new OrderListForm();
             form.MdiParent = this;

@@ -37,7 +37,7 @@ namespace AccountingGui.Tests
         {
             int id = ProgramFixture.StoreCustomer(ProgramFixture.NewPhoneNr(), "Anne").Id;
 
-            Form form = program.OpenFromMenu("listFormToolStripMenuItem");
+            Form form = program.OpenFromMenu("customerListFormToolStripMenuItem");
 
             Assert.Equal("Anne", program.GridRows<Customer>(form).Single(c => c.Id == id).Navn);
         }
@@ -48,7 +48,7 @@ namespace AccountingGui.Tests
             int[] orderIds = { ProgramFixture.StoreOrder(ProgramFixture.NewPhoneNr(), 10m).Id,
                 ProgramFixture.StoreOrder(ProgramFixture.NewPhoneNr(), 20m).Id };
 
-            Form form = program.OpenFromMenu("listFormToolStripMenuItem1");
+            Form form = program.OpenFromMenu("orderListFormToolStripMenuItem");
 
             Assert.Subset(program.GridRows<Order>(form).Select(o => o.Id).ToHashSet(), orderIds.ToHashSet());
         }

@@ -22,8 +22,8 @@ namespace AccountingGui.Tests
 
         [Theory]
         [InlineData("cardFormToolStripMenuItem", typeof(CustomerCardForm))]
-        [InlineData("listFormToolStripMenuItem", typeof(CustomerListForm))]
-        [InlineData("listFormToolStripMenuItem1", typeof(OrderListForm))]
+        [InlineData("customerListFormToolStripMenuItem", typeof(CustomerListForm))]
+        [InlineData("orderListFormToolStripMenuItem", typeof(OrderListForm))]
         [InlineData("registerPaymentToolStripMenuItem", typeof(PaymentCardForm))]
         [InlineData("paymentListFormToolStripMenuItem", typeof(PaymentListForm))]
         public void EachMenuItemOpensItsFormInTheMainWindow(string menuItem, Type formType)
